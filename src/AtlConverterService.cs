@@ -1,0 +1,37 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Diagnostics.CodeAnalysis;
+using System.Web.Services;
+using System.Web.Services.Protocols;
+using System.Xml.Serialization;
+
+namespace localhost {
+	/// <summary>
+	/// Binding name and namespace must match the service's WSDL.
+	/// </summary>
+	[WebServiceBinding (Name = "AtlConverterServiceSoap", Namespace = "urn:AtlConverterService")]
+	[DesignerCategory ("code")]
+	[DebuggerStepThrough]
+	public class AtlConverterService : SoapHttpClientProtocol {
+		public AtlConverterService () {
+			// Default endpoint set per instance; callers can overwrite Url after construction to
+			// target another host.
+			Url = "http://converter-host.example:80/AtlConverter/AtlConverter.dll?Handler=Default";
+		}
+
+		public IAsyncResult BeginConvertF2C (Double dFahr, AsyncCallback callback, object asyncState) {
+			object[] results = new object [1];
+			results [0] = dFahr;
+			// Parameter order in the array must match the SOAP operation's signature; the result
+			// is retrieved later through the matching End call.
+			return BeginInvoke ("ConvertF2C", results, callback, asyncState);
+		}
+
+		public IAsyncResult BeginConvertC2F (Double dCelsius, AsyncCallback callback, object asyncState) {
+			object[] results = new object [1];
+			results [0] = dCelsius;
+			return BeginInvoke ("ConvertC2F", results, callback, asyncState);
+		}
+	}
+}
