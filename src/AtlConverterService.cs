@@ -20,6 +20,11 @@ namespace localhost {
 			Url = "http://converter-host.example:80/AtlConverter/AtlConverter.dll?Handler=Default";
 		}
 
+		[SoapDocumentMethod]
+		public Double ConvertF2C (Double dFahr) {
+			return (Double) Invoke ("ConvertF2C", new object [] { dFahr }) [0];
+		}
+
 		public IAsyncResult BeginConvertF2C (Double dFahr, AsyncCallback callback, object asyncState) {
 			object[] results = new object [1];
 			results [0] = dFahr;
@@ -28,10 +33,23 @@ namespace localhost {
 			return BeginInvoke ("ConvertF2C", results, callback, asyncState);
 		}
 
+		public Double EndConvertF2C (IAsyncResult asyncResult) {
+			return (Double) EndInvoke (asyncResult) [0];
+		}
+
+		[SoapDocumentMethod]
+		public Double ConvertC2F (Double dCelsius) {
+			return (Double) Invoke ("ConvertC2F", new object [] { dCelsius }) [0];
+		}
+
 		public IAsyncResult BeginConvertC2F (Double dCelsius, AsyncCallback callback, object asyncState) {
 			object[] results = new object [1];
 			results [0] = dCelsius;
 			return BeginInvoke ("ConvertC2F", results, callback, asyncState);
+		}
+
+		public Double EndConvertC2F (IAsyncResult asyncResult) {
+			return (Double) EndInvoke (asyncResult) [0];
 		}
 	}
 }
