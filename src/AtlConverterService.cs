@@ -26,11 +26,11 @@ namespace localhost {
 		}
 
 		public IAsyncResult BeginConvertF2C (Double dFahr, AsyncCallback callback, object asyncState) {
-			object[] results = new object [1];
-			results [0] = dFahr;
+			object[] parameters = new object [1];
+			parameters [0] = dFahr;
 			// Parameter order in the array must match the SOAP operation's signature; the result
 			// is retrieved later through the matching End call.
-			return BeginInvoke ("ConvertF2C", results, callback, asyncState);
+			return BeginInvoke ("ConvertF2C", parameters, callback, asyncState);
 		}
 
 		public Double EndConvertF2C (IAsyncResult asyncResult) {
@@ -43,9 +43,9 @@ namespace localhost {
 		}
 
 		public IAsyncResult BeginConvertC2F (Double dCelsius, AsyncCallback callback, object asyncState) {
-			object[] results = new object [1];
-			results [0] = dCelsius;
-			return BeginInvoke ("ConvertC2F", results, callback, asyncState);
+			object[] parameters = new object [1];
+			parameters [0] = dCelsius;
+			return BeginInvoke ("ConvertC2F", parameters, callback, asyncState);
 		}
 
 		public Double EndConvertC2F (IAsyncResult asyncResult) {
